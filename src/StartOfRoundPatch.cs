@@ -186,727 +186,727 @@ namespace VariousSomething
             // From here on, each lookup has its own variable, so reordering or deleting a block
             // cannot make another block read a stale item. A failed lookup skips only its own
             // block.
-            Item? items = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("froge"));
-            if (items != null)
+            Item? froge = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("froge"));
+            if (froge != null)
             {
-                items.dropSFX = Plugin.silentClipDrop;
+                froge.dropSFX = Plugin.silentClipDrop;
             }
             // FlickStickItem gets its own grab clip plus silentClipDrop, the drop clip also used
             // by the OS_Apparatus entries and froge.
-            Item? items2 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("FlickStickItem"));
-            if (items2 != null)
+            Item? flickStickItem = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("FlickStickItem"));
+            if (flickStickItem != null)
             {
-                items2.grabSFX = Plugin.flickStickGrab;
-                items2.dropSFX = Plugin.silentClipDrop;
+                flickStickItem.grabSFX = Plugin.flickStickGrab;
+                flickStickItem.dropSFX = Plugin.silentClipDrop;
             }
             // AmmoBoxC alone gets pickUpPlasticBin. The other AmmoBox entries below use
             // shovelPickUp. Every AmmoBox block changes grab only.
-            Item? items3 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxC"));
-            if (items3 != null)
+            Item? ammoBoxC = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxC"));
+            if (ammoBoxC != null)
             {
-                items3.grabSFX = Plugin.pickUpPlasticBin;
+                ammoBoxC.grabSFX = Plugin.pickUpPlasticBin;
             }
-            Item? items4 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxR"));
-            if (items4 != null)
+            Item? ammoBoxR = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxR"));
+            if (ammoBoxR != null)
             {
-                items4.grabSFX = Plugin.shovelPickUp;
+                ammoBoxR.grabSFX = Plugin.shovelPickUp;
             }
-            Item? items5 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxBR"));
-            if (items5 != null)
+            Item? ammoBoxBR = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxBR"));
+            if (ammoBoxBR != null)
             {
-                items5.grabSFX = Plugin.shovelPickUp;
+                ammoBoxBR.grabSFX = Plugin.shovelPickUp;
             }
-            Item? items6 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxG"));
-            if (items6 != null)
+            Item? ammoBoxG = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxG"));
+            if (ammoBoxG != null)
             {
-                items6.grabSFX = Plugin.shovelPickUp;
+                ammoBoxG.grabSFX = Plugin.shovelPickUp;
             }
-            Item? items7 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxBG"));
-            if (items7 != null)
+            Item? ammoBoxBG = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxBG"));
+            if (ammoBoxBG != null)
             {
-                items7.grabSFX = Plugin.shovelPickUp;
+                ammoBoxBG.grabSFX = Plugin.shovelPickUp;
             }
-            Item? items8 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxB"));
-            if (items8 != null)
+            Item? ammoBoxB = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxB"));
+            if (ammoBoxB != null)
             {
-                items8.grabSFX = Plugin.shovelPickUp;
+                ammoBoxB.grabSFX = Plugin.shovelPickUp;
             }
-            Item? items9 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxGR"));
-            if (items9 != null)
+            Item? ammoBoxGR = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmmoBoxGR"));
+            if (ammoBoxGR != null)
             {
-                items9.grabSFX = Plugin.shovelPickUp;
+                ammoBoxGR.grabSFX = Plugin.shovelPickUp;
             }
             // Rustle-prefixed clips start here. A block that writes all three fields replaces
             // drop, grab and pocket. A block that writes fewer leaves the rest exactly as the item
             // defined them. The order of writes within a block has no effect, because each field
             // is set independently.
-            Item? items10 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RollerDuckObj"));
+            Item? rollerDuck = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RollerDuckObj"));
             // RollerDuckObj and DebugStickObj share rustlePickUpPlasticBin for grab. Many later
             // entries reuse that same Plugin field.
-            if (items10 != null)
+            if (rollerDuck != null)
             {
-                items10.dropSFX = Plugin.rustleDrop;
-                items10.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items10.pocketSFX = Plugin.rustlePocket;
+                rollerDuck.dropSFX = Plugin.rustleDrop;
+                rollerDuck.grabSFX = Plugin.rustlePickUpPlasticBin;
+                rollerDuck.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items11 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DebugStickObj"));
-            if (items11 != null)
+            Item? debugStick = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DebugStickObj"));
+            if (debugStick != null)
             {
-                items11.dropSFX = Plugin.rustleDrop;
-                items11.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items11.pocketSFX = Plugin.rustlePocket;
+                debugStick.dropSFX = Plugin.rustleDrop;
+                debugStick.grabSFX = Plugin.rustlePickUpPlasticBin;
+                debugStick.pocketSFX = Plugin.rustlePocket;
             }
             // StoatGunObj has its own grab clip but shares rustleDrop and rustlePocket with the
-            // other rustle items.
-            Item? items12 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("StoatGunObj"));
-            if (items12 != null)
+            // other rustle froge.
+            Item? stoatGun = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("StoatGunObj"));
+            if (stoatGun != null)
             {
-                items12.dropSFX = Plugin.rustleDrop;
-                items12.grabSFX = Plugin.stoatGunG;
-                items12.pocketSFX = Plugin.rustlePocket;
+                stoatGun.dropSFX = Plugin.rustleDrop;
+                stoatGun.grabSFX = Plugin.stoatGunG;
+                stoatGun.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items13 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("CeaseFireObj"));
-            if (items13 != null)
+            Item? ceaseFire = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("CeaseFireObj"));
+            if (ceaseFire != null)
             {
                 // Grab only: CeaseFireObj keeps its own drop and pocket clips.
-                items13.grabSFX = Plugin.rustleShovelPickUp;
+                ceaseFire.grabSFX = Plugin.rustleShovelPickUp;
             }
             // PlasticCakeObj, RubberBandObj, PinNeedleObj, SkullObj, DuckyTubeObj, SnowGlobeObj
             // and AmberCreatureObj follow the same pattern: an item-specific grab clip with the
             // shared drop and pocket clips.
-            Item? items14 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PlasticCakeObj"));
-            if (items14 != null)
+            Item? plasticCake = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PlasticCakeObj"));
+            if (plasticCake != null)
             {
-                items14.dropSFX = Plugin.rustleDrop;
-                items14.grabSFX = Plugin.plasticCakeG;
-                items14.pocketSFX = Plugin.rustlePocket;
+                plasticCake.dropSFX = Plugin.rustleDrop;
+                plasticCake.grabSFX = Plugin.plasticCakeG;
+                plasticCake.pocketSFX = Plugin.rustlePocket;
             }
             // No pocket write: GiantCallerObj keeps its own pocket clip, while drop and grab are
             // replaced.
-            Item? items15 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GiantCallerObj"));
-            if (items15 != null)
+            Item? giantCaller = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GiantCallerObj"));
+            if (giantCaller != null)
             {
-                items15.dropSFX = Plugin.rustleDrop;
-                items15.grabSFX = Plugin.rustlePickUpPlasticBin;
+                giantCaller.dropSFX = Plugin.rustleDrop;
+                giantCaller.grabSFX = Plugin.rustlePickUpPlasticBin;
             }
             // rustleGrabShotgun is shared with RailSluggerObj, MoleDiggerObj and
             // MarrowSplitterObj. Changing that Plugin field changes all four.
-            Item? items16 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("OxidizerObj"));
-            if (items16 != null)
+            Item? oxidizer = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("OxidizerObj"));
+            if (oxidizer != null)
             {
-                items16.dropSFX = Plugin.rustleDrop;
-                items16.grabSFX = Plugin.rustleGrabShotgun;
-                items16.pocketSFX = Plugin.rustlePocket;
+                oxidizer.dropSFX = Plugin.rustleDrop;
+                oxidizer.grabSFX = Plugin.rustleGrabShotgun;
+                oxidizer.pocketSFX = Plugin.rustlePocket;
             }
             // rustleShovelPickUp for grab here is shared with RustedPickHeadObj, ScrapapultObj,
             // LifeformAnalyserObj, AlarmClockObj, HandDrillObj, GuardsmanPhoneObj, MirrorObj and
             // DisposableCameraObj.
-            Item? items17 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SawBladeObj"));
-            if (items17 != null)
+            Item? sawBlade = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SawBladeObj"));
+            if (sawBlade != null)
             {
-                items17.dropSFX = Plugin.rustleDrop;
-                items17.grabSFX = Plugin.rustleShovelPickUp;
-                items17.pocketSFX = Plugin.rustlePocket;
+                sawBlade.dropSFX = Plugin.rustleDrop;
+                sawBlade.grabSFX = Plugin.rustleShovelPickUp;
+                sawBlade.pocketSFX = Plugin.rustlePocket;
             }
             // No drop write: ShreddedScrapObj keeps its own drop clip while grab and pocket are
             // replaced.
-            Item? items18 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ShreddedScrapObj"));
-            if (items18 != null)
+            Item? shreddedScrap = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ShreddedScrapObj"));
+            if (shreddedScrap != null)
             {
-                items18.grabSFX = Plugin.rustleShovelPickUp;
-                items18.pocketSFX = Plugin.rustlePocket;
+                shreddedScrap.grabSFX = Plugin.rustleShovelPickUp;
+                shreddedScrap.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items19 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RustedPickHeadObj"));
-            if (items19 != null)
+            Item? rustedPickHead = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RustedPickHeadObj"));
+            if (rustedPickHead != null)
             {
-                items19.dropSFX = Plugin.rustleDrop;
-                items19.grabSFX = Plugin.rustleShovelPickUp;
-                items19.pocketSFX = Plugin.rustlePocket;
+                rustedPickHead.dropSFX = Plugin.rustleDrop;
+                rustedPickHead.grabSFX = Plugin.rustleShovelPickUp;
+                rustedPickHead.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items20 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RubberBandObj"));
-            if (items20 != null)
+            Item? rubberBand = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RubberBandObj"));
+            if (rubberBand != null)
             {
-                items20.dropSFX = Plugin.rustleDrop;
-                items20.grabSFX = Plugin.rubberBandG;
-                items20.pocketSFX = Plugin.rustlePocket;
+                rubberBand.dropSFX = Plugin.rustleDrop;
+                rubberBand.grabSFX = Plugin.rubberBandG;
+                rubberBand.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items21 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("LeChoppedHeadObj"));
-            if (items21 != null)
+            Item? leChoppedHead = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("LeChoppedHeadObj"));
+            if (leChoppedHead != null)
             {
-                items21.dropSFX = Plugin.rustleDrop;
-                items21.grabSFX = Plugin.rustlePickUpPlasticBin;
+                leChoppedHead.dropSFX = Plugin.rustleDrop;
+                leChoppedHead.grabSFX = Plugin.rustlePickUpPlasticBin;
             }
-            Item? items22 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PuppetScrapObj"));
-            if (items22 != null)
+            Item? puppetScrap = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PuppetScrapObj"));
+            if (puppetScrap != null)
             {
-                items22.dropSFX = Plugin.rustleDrop;
-                items22.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items22.pocketSFX = Plugin.rustlePocket;
+                puppetScrap.dropSFX = Plugin.rustleDrop;
+                puppetScrap.grabSFX = Plugin.rustlePickUpPlasticBin;
+                puppetScrap.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items23 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PinNeedleObj"));
-            if (items23 != null)
+            Item? pinNeedle = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PinNeedleObj"));
+            if (pinNeedle != null)
             {
-                items23.dropSFX = Plugin.rustleDrop;
-                items23.grabSFX = Plugin.puppeteersNeedleG;
-                items23.pocketSFX = Plugin.rustlePocket;
+                pinNeedle.dropSFX = Plugin.rustleDrop;
+                pinNeedle.grabSFX = Plugin.puppeteersNeedleG;
+                pinNeedle.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items24 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ScrapapultObj"));
-            if (items24 != null)
+            Item? scrapapult = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ScrapapultObj"));
+            if (scrapapult != null)
             {
-                items24.dropSFX = Plugin.rustleDrop;
-                items24.grabSFX = Plugin.rustleShovelPickUp;
-                items24.pocketSFX = Plugin.rustlePocket;
+                scrapapult.dropSFX = Plugin.rustleDrop;
+                scrapapult.grabSFX = Plugin.rustleShovelPickUp;
+                scrapapult.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items25 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RailSluggerObj"));
-            if (items25 != null)
+            Item? railSlugger = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RailSluggerObj"));
+            if (railSlugger != null)
             {
-                items25.dropSFX = Plugin.rustleDrop;
-                items25.grabSFX = Plugin.rustleGrabShotgun;
-                items25.pocketSFX = Plugin.rustlePocket;
+                railSlugger.dropSFX = Plugin.rustleDrop;
+                railSlugger.grabSFX = Plugin.rustleGrabShotgun;
+                railSlugger.pocketSFX = Plugin.rustlePocket;
             }
             // Drop and grab only: ShrimpWeaponObj keeps its own pocket clip.
-            Item? items26 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ShrimpWeaponObj"));
-            if (items26 != null)
+            Item? shrimpWeapon = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ShrimpWeaponObj"));
+            if (shrimpWeapon != null)
             {
-                items26.dropSFX = Plugin.rustleDrop;
-                items26.grabSFX = Plugin.blueShrimpG;
+                shrimpWeapon.dropSFX = Plugin.rustleDrop;
+                shrimpWeapon.grabSFX = Plugin.blueShrimpG;
             }
             // rustleGrabShovel is a different Plugin field from rustleShovelPickUp, which
             // CeaseFireObj and FogHornObj use. Swapping one name for the other changes which clip
             // is assigned.
-            Item? items27 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TurbulenceObj"));
-            if (items27 != null)
+            Item? turbulence = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TurbulenceObj"));
+            if (turbulence != null)
             {
-                items27.grabSFX = Plugin.rustleGrabShovel;
+                turbulence.grabSFX = Plugin.rustleGrabShovel;
             }
             // Grab only: FogHornObj keeps its own drop and pocket clips.
-            Item? items28 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("FogHornObj"));
-            if (items28 != null)
+            Item? fogHorn = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("FogHornObj"));
+            if (fogHorn != null)
             {
-                items28.grabSFX = Plugin.rustleShovelPickUp;
+                fogHorn.grabSFX = Plugin.rustleShovelPickUp;
             }
             // rustleSilence as grab clip is shared with YoyoObj, XrayGoggles, SpudObj and both
-            // tape items. All of them also get rustleDrop and rustlePocket.
-            Item? items29 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TeddyBearObj"));
-            if (items29 != null)
+            // tape froge. All of them also get rustleDrop and rustlePocket.
+            Item? teddyBear = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TeddyBearObj"));
+            if (teddyBear != null)
             {
-                items29.dropSFX = Plugin.rustleDrop;
-                items29.grabSFX = Plugin.rustleSilence;
-                items29.pocketSFX = Plugin.rustlePocket;
+                teddyBear.dropSFX = Plugin.rustleDrop;
+                teddyBear.grabSFX = Plugin.rustleSilence;
+                teddyBear.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items30 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("WalkingCaneObj"));
-            if (items30 != null)
+            Item? walkingCane = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("WalkingCaneObj"));
+            if (walkingCane != null)
             {
-                items30.dropSFX = Plugin.rustleDrop;
-                items30.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items30.pocketSFX = Plugin.rustlePocket;
+                walkingCane.dropSFX = Plugin.rustleDrop;
+                walkingCane.grabSFX = Plugin.rustlePickUpPlasticBin;
+                walkingCane.pocketSFX = Plugin.rustlePocket;
             }
             // Grab only: EZBakeObj keeps its own drop and pocket clips.
-            Item? items31 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("EZBakeObj"));
-            if (items31 != null)
+            Item? ezBake = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("EZBakeObj"));
+            if (ezBake != null)
             {
-                items31.grabSFX = Plugin.rustleShovelPickUp;
+                ezBake.grabSFX = Plugin.rustleShovelPickUp;
             }
-            Item? items32 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("OxydeMoonUnlockerObj"));
-            if (items32 != null)
+            Item? oxydeMoonUnlocker = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("OxydeMoonUnlockerObj"));
+            if (oxydeMoonUnlocker != null)
             {
                 // rustleGrabFlashlight is shared with WalkieYellieObj and
                 // HaemoglobinMoonUnlockerObj.
-                items32.dropSFX = Plugin.rustleDrop;
-                items32.grabSFX = Plugin.rustleGrabFlashlight;
-                items32.pocketSFX = Plugin.rustlePocket;
+                oxydeMoonUnlocker.dropSFX = Plugin.rustleDrop;
+                oxydeMoonUnlocker.grabSFX = Plugin.rustleGrabFlashlight;
+                oxydeMoonUnlocker.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items33 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DetonatorObj"));
-            if (items33 != null)
+            Item? detonator = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DetonatorObj"));
+            if (detonator != null)
             {
-                items33.dropSFX = Plugin.rustleDrop;
-                items33.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items33.pocketSFX = Plugin.rustlePocket;
+                detonator.dropSFX = Plugin.rustleDrop;
+                detonator.grabSFX = Plugin.rustlePickUpPlasticBin;
+                detonator.pocketSFX = Plugin.rustlePocket;
             }
             // Grab and pocket only: SallyCubesObj keeps its own drop clip.
-            Item? items34 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SallyCubesObj"));
-            if (items34 != null)
+            Item? sallyCubes = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SallyCubesObj"));
+            if (sallyCubes != null)
             {
-                items34.grabSFX = Plugin.rustleShovelPickUp;
-                items34.pocketSFX = Plugin.rustlePocket;
+                sallyCubes.grabSFX = Plugin.rustleShovelPickUp;
+                sallyCubes.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items35 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("WalkieYellieObj"));
-            if (items35 != null)
+            Item? walkieYellie = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("WalkieYellieObj"));
+            if (walkieYellie != null)
             {
-                items35.dropSFX = Plugin.rustleDrop;
-                items35.grabSFX = Plugin.rustleGrabFlashlight;
-                items35.pocketSFX = Plugin.rustlePocket;
+                walkieYellie.dropSFX = Plugin.rustleDrop;
+                walkieYellie.grabSFX = Plugin.rustleGrabFlashlight;
+                walkieYellie.pocketSFX = Plugin.rustlePocket;
             }
             // BrrreakerObj and TomaHopObj use rustleGrabShovel together with the shared drop and
             // pocket clips.
-            Item? items36 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BrrreakerObj"));
-            if (items36 != null)
+            Item? brrreaker = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BrrreakerObj"));
+            if (brrreaker != null)
             {
-                items36.dropSFX = Plugin.rustleDrop;
-                items36.grabSFX = Plugin.rustleGrabShovel;
-                items36.pocketSFX = Plugin.rustlePocket;
+                brrreaker.dropSFX = Plugin.rustleDrop;
+                brrreaker.grabSFX = Plugin.rustleGrabShovel;
+                brrreaker.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items37 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TomaHopObj"));
-            if (items37 != null)
+            Item? tomaHop = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TomaHopObj"));
+            if (tomaHop != null)
             {
-                items37.dropSFX = Plugin.rustleDrop;
-                items37.grabSFX = Plugin.rustleGrabShovel;
-                items37.pocketSFX = Plugin.rustlePocket;
+                tomaHop.dropSFX = Plugin.rustleDrop;
+                tomaHop.grabSFX = Plugin.rustleGrabShovel;
+                tomaHop.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items38 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("WiltedRoseObj"));
-            if (items38 != null)
+            Item? wiltedRose = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("WiltedRoseObj"));
+            if (wiltedRose != null)
             {
-                items38.dropSFX = Plugin.rustleDrop;
-                items38.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items38.pocketSFX = Plugin.rustlePocket;
+                wiltedRose.dropSFX = Plugin.rustleDrop;
+                wiltedRose.grabSFX = Plugin.rustlePickUpPlasticBin;
+                wiltedRose.pocketSFX = Plugin.rustlePocket;
             }
             // Pocket only: BurntTeethObj keeps its own grab and drop clips. BurntEyeObj, RockyObj,
             // DeadBodyScrapObj, Magic8BallObj and FlatBodyScrapObj below get the same single
             // write.
-            Item? items39 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BurntTeethObj"));
-            if (items39 != null)
+            Item? burntTeeth = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BurntTeethObj"));
+            if (burntTeeth != null)
             {
-                items39.pocketSFX = Plugin.rustlePocket;
+                burntTeeth.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items40 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("YoyoObj"));
-            if (items40 != null)
+            Item? yoyo = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("YoyoObj"));
+            if (yoyo != null)
             {
-                items40.dropSFX = Plugin.rustleDrop;
-                items40.grabSFX = Plugin.rustleSilence;
-                items40.pocketSFX = Plugin.rustlePocket;
+                yoyo.dropSFX = Plugin.rustleDrop;
+                yoyo.grabSFX = Plugin.rustleSilence;
+                yoyo.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items41 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SkullObj"));
-            if (items41 != null)
+            Item? skull = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SkullObj"));
+            if (skull != null)
             {
-                items41.dropSFX = Plugin.rustleDrop;
-                items41.grabSFX = Plugin.skullG;
-                items41.pocketSFX = Plugin.rustlePocket;
+                skull.dropSFX = Plugin.rustleDrop;
+                skull.grabSFX = Plugin.skullG;
+                skull.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items42 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BurntEyeObj"));
-            if (items42 != null)
+            Item? burntEye = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BurntEyeObj"));
+            if (burntEye != null)
             {
-                items42.pocketSFX = Plugin.rustlePocket;
+                burntEye.pocketSFX = Plugin.rustlePocket;
             }
             // This name has no Obj suffix, unlike its neighbours. Matching is exact, so the string
             // must stay as written for the lookup to hit.
-            Item? items43 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("XrayGoggles"));
-            if (items43 != null)
+            Item? xrayGoggles = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("XrayGoggles"));
+            if (xrayGoggles != null)
             {
-                items43.dropSFX = Plugin.rustleDrop;
-                items43.grabSFX = Plugin.rustleSilence;
-                items43.pocketSFX = Plugin.rustlePocket;
+                xrayGoggles.dropSFX = Plugin.rustleDrop;
+                xrayGoggles.grabSFX = Plugin.rustleSilence;
+                xrayGoggles.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items44 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SpudObj"));
-            if (items44 != null)
+            Item? spud = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SpudObj"));
+            if (spud != null)
             {
-                items44.dropSFX = Plugin.rustleDrop;
-                items44.grabSFX = Plugin.rustleSilence;
-                items44.pocketSFX = Plugin.rustlePocket;
+                spud.dropSFX = Plugin.rustleDrop;
+                spud.grabSFX = Plugin.rustleSilence;
+                spud.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items45 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RockyObj"));
-            if (items45 != null)
+            Item? rocky = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RockyObj"));
+            if (rocky != null)
             {
-                items45.pocketSFX = Plugin.rustlePocket;
+                rocky.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items46 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GuitarObj"));
-            if (items46 != null)
+            Item? guitar = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GuitarObj"));
+            if (guitar != null)
             {
-                items46.dropSFX = Plugin.rustleDrop;
-                items46.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items46.pocketSFX = Plugin.rustlePocket;
+                guitar.dropSFX = Plugin.rustleDrop;
+                guitar.grabSFX = Plugin.rustlePickUpPlasticBin;
+                guitar.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items47 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MoleDiggerObj"));
-            if (items47 != null)
+            Item? moleDigger = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MoleDiggerObj"));
+            if (moleDigger != null)
             {
-                items47.dropSFX = Plugin.rustleDrop;
-                items47.grabSFX = Plugin.rustleGrabShotgun;
-                items47.pocketSFX = Plugin.rustlePocket;
+                moleDigger.dropSFX = Plugin.rustleDrop;
+                moleDigger.grabSFX = Plugin.rustleGrabShotgun;
+                moleDigger.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items48 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("LifeformAnalyserObj"));
-            if (items48 != null)
+            Item? lifeformAnalyser = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("LifeformAnalyserObj"));
+            if (lifeformAnalyser != null)
             {
-                items48.dropSFX = Plugin.rustleDrop;
-                items48.grabSFX = Plugin.rustleShovelPickUp;
-                items48.pocketSFX = Plugin.rustlePocket;
+                lifeformAnalyser.dropSFX = Plugin.rustleDrop;
+                lifeformAnalyser.grabSFX = Plugin.rustleShovelPickUp;
+                lifeformAnalyser.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items49 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DuckyTubeObj"));
-            if (items49 != null)
+            Item? duckyTube = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DuckyTubeObj"));
+            if (duckyTube != null)
             {
-                items49.dropSFX = Plugin.rustleDrop;
-                items49.grabSFX = Plugin.duckyTubeG;
-                items49.pocketSFX = Plugin.rustlePocket;
+                duckyTube.dropSFX = Plugin.rustleDrop;
+                duckyTube.grabSFX = Plugin.duckyTubeG;
+                duckyTube.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items50 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MarrowSplitterObj"));
-            if (items50 != null)
+            Item? marrowSplitter = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MarrowSplitterObj"));
+            if (marrowSplitter != null)
             {
-                items50.dropSFX = Plugin.rustleDrop;
-                items50.grabSFX = Plugin.rustleGrabShotgun;
-                items50.pocketSFX = Plugin.rustlePocket;
+                marrowSplitter.dropSFX = Plugin.rustleDrop;
+                marrowSplitter.grabSFX = Plugin.rustleGrabShotgun;
+                marrowSplitter.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items51 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AlarmClockObj"));
-            if (items51 != null)
+            Item? alarmClock = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AlarmClockObj"));
+            if (alarmClock != null)
             {
-                items51.dropSFX = Plugin.rustleDrop;
-                items51.grabSFX = Plugin.rustleShovelPickUp;
-                items51.pocketSFX = Plugin.rustlePocket;
+                alarmClock.dropSFX = Plugin.rustleDrop;
+                alarmClock.grabSFX = Plugin.rustleShovelPickUp;
+                alarmClock.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items52 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BallerinaBoxObj"));
-            if (items52 != null)
+            Item? ballerinaBox = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BallerinaBoxObj"));
+            if (ballerinaBox != null)
             {
-                items52.dropSFX = Plugin.rustleDrop;
-                items52.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items52.pocketSFX = Plugin.rustlePocket;
+                ballerinaBox.dropSFX = Plugin.rustleDrop;
+                ballerinaBox.grabSFX = Plugin.rustlePickUpPlasticBin;
+                ballerinaBox.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items53 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SnowGlobeObj"));
-            if (items53 != null)
+            Item? snowGlobe = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SnowGlobeObj"));
+            if (snowGlobe != null)
             {
-                items53.dropSFX = Plugin.rustleDrop;
-                items53.grabSFX = Plugin.snowGlobeG;
-                items53.pocketSFX = Plugin.rustlePocket;
+                snowGlobe.dropSFX = Plugin.rustleDrop;
+                snowGlobe.grabSFX = Plugin.snowGlobeG;
+                snowGlobe.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items54 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DeadBodyScrapObj"));
-            if (items54 != null)
+            Item? deadBodyScrap = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DeadBodyScrapObj"));
+            if (deadBodyScrap != null)
             {
-                items54.pocketSFX = Plugin.rustlePocket;
+                deadBodyScrap.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items55 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AccordionObj"));
-            if (items55 != null)
+            Item? accordion = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AccordionObj"));
+            if (accordion != null)
             {
-                items55.dropSFX = Plugin.rustleDrop;
-                items55.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items55.pocketSFX = Plugin.rustlePocket;
+                accordion.dropSFX = Plugin.rustleDrop;
+                accordion.grabSFX = Plugin.rustlePickUpPlasticBin;
+                accordion.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items56 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Magic8BallObj"));
-            if (items56 != null)
+            Item? magic8Ball = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Magic8BallObj"));
+            if (magic8Ball != null)
             {
-                items56.pocketSFX = Plugin.rustlePocket;
+                magic8Ball.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items57 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ViolinObj"));
-            if (items57 != null)
+            Item? violin = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ViolinObj"));
+            if (violin != null)
             {
-                items57.dropSFX = Plugin.rustleDrop;
-                items57.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items57.pocketSFX = Plugin.rustlePocket;
+                violin.dropSFX = Plugin.rustleDrop;
+                violin.grabSFX = Plugin.rustlePickUpPlasticBin;
+                violin.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items58 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RecorderObj"));
-            if (items58 != null)
+            Item? recorder = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RecorderObj"));
+            if (recorder != null)
             {
-                items58.dropSFX = Plugin.rustleDrop;
-                items58.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items58.pocketSFX = Plugin.rustlePocket;
+                recorder.dropSFX = Plugin.rustleDrop;
+                recorder.grabSFX = Plugin.rustlePickUpPlasticBin;
+                recorder.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items59 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("HandDrillObj"));
-            if (items59 != null)
+            Item? handDrill = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("HandDrillObj"));
+            if (handDrill != null)
             {
-                items59.dropSFX = Plugin.rustleDrop;
-                items59.grabSFX = Plugin.rustleShovelPickUp;
-                items59.pocketSFX = Plugin.rustlePocket;
+                handDrill.dropSFX = Plugin.rustleDrop;
+                handDrill.grabSFX = Plugin.rustleShovelPickUp;
+                handDrill.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items60 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("HardHatObj"));
-            if (items60 != null)
+            Item? hardHat = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("HardHatObj"));
+            if (hardHat != null)
             {
-                items60.dropSFX = Plugin.rustleDrop;
-                items60.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items60.pocketSFX = Plugin.rustlePocket;
+                hardHat.dropSFX = Plugin.rustleDrop;
+                hardHat.grabSFX = Plugin.rustlePickUpPlasticBin;
+                hardHat.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items61 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmberCreatureObj"));
-            if (items61 != null)
+            Item? amberCreature = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("AmberCreatureObj"));
+            if (amberCreature != null)
             {
-                items61.dropSFX = Plugin.rustleDrop;
-                items61.grabSFX = Plugin.amberG;
-                items61.pocketSFX = Plugin.rustlePocket;
+                amberCreature.dropSFX = Plugin.rustleDrop;
+                amberCreature.grabSFX = Plugin.amberG;
+                amberCreature.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items62 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MouseTrapObj"));
-            if (items62 != null)
+            Item? mouseTrap = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MouseTrapObj"));
+            if (mouseTrap != null)
             {
-                items62.dropSFX = Plugin.rustleDrop;
-                items62.grabSFX = Plugin.rustlePickUpPlasticBin;
-                items62.pocketSFX = Plugin.rustlePocket;
+                mouseTrap.dropSFX = Plugin.rustleDrop;
+                mouseTrap.grabSFX = Plugin.rustlePickUpPlasticBin;
+                mouseTrap.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items63 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("FlatBodyScrapObj"));
-            if (items63 != null)
+            Item? flatBodyScrap = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("FlatBodyScrapObj"));
+            if (flatBodyScrap != null)
             {
-                items63.pocketSFX = Plugin.rustlePocket;
+                flatBodyScrap.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items64 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BdayCardObj"));
-            if (items64 != null)
+            Item? bdayCard = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("BdayCardObj"));
+            if (bdayCard != null)
             {
-                items64.dropSFX = Plugin.loreDocumentsD;
-                items64.grabSFX = Plugin.loreDocumentsG;
-                items64.pocketSFX = Plugin.rustlePocket;
+                bdayCard.dropSFX = Plugin.loreDocumentsD;
+                bdayCard.grabSFX = Plugin.loreDocumentsG;
+                bdayCard.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items65 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GuardsmanPhoneObj"));
-            if (items65 != null)
+            Item? guardsmanPhone = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GuardsmanPhoneObj"));
+            if (guardsmanPhone != null)
             {
-                items65.dropSFX = Plugin.rustleDrop;
-                items65.grabSFX = Plugin.rustleShovelPickUp;
-                items65.pocketSFX = Plugin.rustlePocket;
+                guardsmanPhone.dropSFX = Plugin.rustleDrop;
+                guardsmanPhone.grabSFX = Plugin.rustleShovelPickUp;
+                guardsmanPhone.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items66 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("HaemoglobinMoonUnlockerObj"));
-            if (items66 != null)
+            Item? haemoglobinMoonUnlocker = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("HaemoglobinMoonUnlockerObj"));
+            if (haemoglobinMoonUnlocker != null)
             {
-                items66.dropSFX = Plugin.rustleDrop;
-                items66.grabSFX = Plugin.rustleGrabFlashlight;
-                items66.pocketSFX = Plugin.rustlePocket;
+                haemoglobinMoonUnlocker.dropSFX = Plugin.rustleDrop;
+                haemoglobinMoonUnlocker.grabSFX = Plugin.rustleGrabFlashlight;
+                haemoglobinMoonUnlocker.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items67 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MirrorObj"));
-            if (items67 != null)
+            Item? mirror = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MirrorObj"));
+            if (mirror != null)
             {
-                items67.dropSFX = Plugin.rustleDrop;
-                items67.grabSFX = Plugin.rustleShovelPickUp;
-                items67.pocketSFX = Plugin.rustlePocket;
+                mirror.dropSFX = Plugin.rustleDrop;
+                mirror.grabSFX = Plugin.rustleShovelPickUp;
+                mirror.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items68 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DisposableCameraObj"));
-            if (items68 != null)
+            Item? disposableCamera = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DisposableCameraObj"));
+            if (disposableCamera != null)
             {
-                items68.dropSFX = Plugin.rustleDrop;
-                items68.grabSFX = Plugin.rustleShovelPickUp;
-                items68.pocketSFX = Plugin.rustlePocket;
+                disposableCamera.dropSFX = Plugin.rustleDrop;
+                disposableCamera.grabSFX = Plugin.rustleShovelPickUp;
+                disposableCamera.pocketSFX = Plugin.rustlePocket;
             }
             // Both tape names also lack the Obj suffix, and the exact-match rule applies to them
             // too.
-            Item? items69 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("KittenTape"));
-            if (items69 != null)
+            Item? kittenTape = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("KittenTape"));
+            if (kittenTape != null)
             {
-                items69.dropSFX = Plugin.rustleDrop;
-                items69.grabSFX = Plugin.rustleSilence;
-                items69.pocketSFX = Plugin.rustlePocket;
+                kittenTape.dropSFX = Plugin.rustleDrop;
+                kittenTape.grabSFX = Plugin.rustleSilence;
+                kittenTape.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items70 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TrainingTape"));
-            if (items70 != null)
+            Item? trainingTape = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TrainingTape"));
+            if (trainingTape != null)
             {
-                items70.dropSFX = Plugin.rustleDrop;
-                items70.grabSFX = Plugin.rustleSilence;
-                items70.pocketSFX = Plugin.rustlePocket;
+                trainingTape.dropSFX = Plugin.rustleDrop;
+                trainingTape.grabSFX = Plugin.rustleSilence;
+                trainingTape.pocketSFX = Plugin.rustlePocket;
             }
             // Diary1Obj through Diary10Obj are ten separate exact lookups. If one number is
             // absent, only that block is skipped, and the others still apply.
-            Item? items71 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary1Obj"));
-            if (items71 != null)
+            Item? diary1 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary1Obj"));
+            if (diary1 != null)
             {
-                items71.dropSFX = Plugin.loreDocumentsD;
-                items71.grabSFX = Plugin.loreDocumentsG;
-                items71.pocketSFX = Plugin.rustlePocket;
+                diary1.dropSFX = Plugin.loreDocumentsD;
+                diary1.grabSFX = Plugin.loreDocumentsG;
+                diary1.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items72 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary2Obj"));
-            if (items72 != null)
+            Item? diary2 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary2Obj"));
+            if (diary2 != null)
             {
-                items72.dropSFX = Plugin.loreDocumentsD;
-                items72.grabSFX = Plugin.loreDocumentsG;
-                items72.pocketSFX = Plugin.rustlePocket;
+                diary2.dropSFX = Plugin.loreDocumentsD;
+                diary2.grabSFX = Plugin.loreDocumentsG;
+                diary2.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items73 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary3Obj"));
-            if (items73 != null)
+            Item? diary3 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary3Obj"));
+            if (diary3 != null)
             {
-                items73.dropSFX = Plugin.loreDocumentsD;
-                items73.grabSFX = Plugin.loreDocumentsG;
-                items73.pocketSFX = Plugin.rustlePocket;
+                diary3.dropSFX = Plugin.loreDocumentsD;
+                diary3.grabSFX = Plugin.loreDocumentsG;
+                diary3.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items74 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary4Obj"));
-            if (items74 != null)
+            Item? diary4 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary4Obj"));
+            if (diary4 != null)
             {
-                items74.dropSFX = Plugin.loreDocumentsD;
-                items74.grabSFX = Plugin.loreDocumentsG;
-                items74.pocketSFX = Plugin.rustlePocket;
+                diary4.dropSFX = Plugin.loreDocumentsD;
+                diary4.grabSFX = Plugin.loreDocumentsG;
+                diary4.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items75 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary5Obj"));
-            if (items75 != null)
+            Item? diary5 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary5Obj"));
+            if (diary5 != null)
             {
-                items75.dropSFX = Plugin.loreDocumentsD;
-                items75.grabSFX = Plugin.loreDocumentsG;
-                items75.pocketSFX = Plugin.rustlePocket;
+                diary5.dropSFX = Plugin.loreDocumentsD;
+                diary5.grabSFX = Plugin.loreDocumentsG;
+                diary5.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items76 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary6Obj"));
-            if (items76 != null)
+            Item? diary6 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary6Obj"));
+            if (diary6 != null)
             {
-                items76.dropSFX = Plugin.loreDocumentsD;
-                items76.grabSFX = Plugin.loreDocumentsG;
-                items76.pocketSFX = Plugin.rustlePocket;
+                diary6.dropSFX = Plugin.loreDocumentsD;
+                diary6.grabSFX = Plugin.loreDocumentsG;
+                diary6.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items77 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary7Obj"));
-            if (items77 != null)
+            Item? diary7 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary7Obj"));
+            if (diary7 != null)
             {
-                items77.dropSFX = Plugin.loreDocumentsD;
-                items77.grabSFX = Plugin.loreDocumentsG;
-                items77.pocketSFX = Plugin.rustlePocket;
+                diary7.dropSFX = Plugin.loreDocumentsD;
+                diary7.grabSFX = Plugin.loreDocumentsG;
+                diary7.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items78 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary8Obj"));
-            if (items78 != null)
+            Item? diary8 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary8Obj"));
+            if (diary8 != null)
             {
-                items78.dropSFX = Plugin.loreDocumentsD;
-                items78.grabSFX = Plugin.loreDocumentsG;
-                items78.pocketSFX = Plugin.rustlePocket;
+                diary8.dropSFX = Plugin.loreDocumentsD;
+                diary8.grabSFX = Plugin.loreDocumentsG;
+                diary8.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items79 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary9Obj"));
-            if (items79 != null)
+            Item? diary9 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary9Obj"));
+            if (diary9 != null)
             {
-                items79.dropSFX = Plugin.loreDocumentsD;
-                items79.grabSFX = Plugin.loreDocumentsG;
-                items79.pocketSFX = Plugin.rustlePocket;
+                diary9.dropSFX = Plugin.loreDocumentsD;
+                diary9.grabSFX = Plugin.loreDocumentsG;
+                diary9.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items80 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary10Obj"));
-            if (items80 != null)
+            Item? diary10 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("Diary10Obj"));
+            if (diary10 != null)
             {
-                items80.dropSFX = Plugin.loreDocumentsD;
-                items80.grabSFX = Plugin.loreDocumentsG;
-                items80.pocketSFX = Plugin.rustlePocket;
+                diary10.dropSFX = Plugin.loreDocumentsD;
+                diary10.grabSFX = Plugin.loreDocumentsG;
+                diary10.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items81 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ToDoObj"));
-            if (items81 != null)
+            Item? toDo = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ToDoObj"));
+            if (toDo != null)
             {
-                items81.dropSFX = Plugin.loreDocumentsD;
-                items81.grabSFX = Plugin.loreDocumentsG;
-                items81.pocketSFX = Plugin.rustlePocket;
+                toDo.dropSFX = Plugin.loreDocumentsD;
+                toDo.grabSFX = Plugin.loreDocumentsG;
+                toDo.pocketSFX = Plugin.rustlePocket;
             }
             // Same document treatment as the diaries. Each journal number is looked up on its own.
-            Item? items82 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal1Obj"));
-            if (items82 != null)
+            Item? byrneJournal1 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal1Obj"));
+            if (byrneJournal1 != null)
             {
-                items82.dropSFX = Plugin.loreDocumentsD;
-                items82.grabSFX = Plugin.loreDocumentsG;
-                items82.pocketSFX = Plugin.rustlePocket;
+                byrneJournal1.dropSFX = Plugin.loreDocumentsD;
+                byrneJournal1.grabSFX = Plugin.loreDocumentsG;
+                byrneJournal1.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items83 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal2Obj"));
-            if (items83 != null)
+            Item? byrneJournal2 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal2Obj"));
+            if (byrneJournal2 != null)
             {
-                items83.dropSFX = Plugin.loreDocumentsD;
-                items83.grabSFX = Plugin.loreDocumentsG;
-                items83.pocketSFX = Plugin.rustlePocket;
+                byrneJournal2.dropSFX = Plugin.loreDocumentsD;
+                byrneJournal2.grabSFX = Plugin.loreDocumentsG;
+                byrneJournal2.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items84 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal3Obj"));
-            if (items84 != null)
+            Item? byrneJournal3 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal3Obj"));
+            if (byrneJournal3 != null)
             {
-                items84.dropSFX = Plugin.loreDocumentsD;
-                items84.grabSFX = Plugin.loreDocumentsG;
-                items84.pocketSFX = Plugin.rustlePocket;
+                byrneJournal3.dropSFX = Plugin.loreDocumentsD;
+                byrneJournal3.grabSFX = Plugin.loreDocumentsG;
+                byrneJournal3.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items85 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal4Obj"));
-            if (items85 != null)
+            Item? byrneJournal4 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal4Obj"));
+            if (byrneJournal4 != null)
             {
-                items85.dropSFX = Plugin.loreDocumentsD;
-                items85.grabSFX = Plugin.loreDocumentsG;
-                items85.pocketSFX = Plugin.rustlePocket;
+                byrneJournal4.dropSFX = Plugin.loreDocumentsD;
+                byrneJournal4.grabSFX = Plugin.loreDocumentsG;
+                byrneJournal4.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items86 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal5Obj"));
-            if (items86 != null)
+            Item? byrneJournal5 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal5Obj"));
+            if (byrneJournal5 != null)
             {
-                items86.dropSFX = Plugin.loreDocumentsD;
-                items86.grabSFX = Plugin.loreDocumentsG;
-                items86.pocketSFX = Plugin.rustlePocket;
+                byrneJournal5.dropSFX = Plugin.loreDocumentsD;
+                byrneJournal5.grabSFX = Plugin.loreDocumentsG;
+                byrneJournal5.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items87 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal6Obj"));
-            if (items87 != null)
+            Item? byrneJournal6 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ByrneJournal6Obj"));
+            if (byrneJournal6 != null)
             {
-                items87.dropSFX = Plugin.loreDocumentsD;
-                items87.grabSFX = Plugin.loreDocumentsG;
-                items87.pocketSFX = Plugin.rustlePocket;
+                byrneJournal6.dropSFX = Plugin.loreDocumentsD;
+                byrneJournal6.grabSFX = Plugin.loreDocumentsG;
+                byrneJournal6.pocketSFX = Plugin.rustlePocket;
             }
             // The LoreObj entries from here to the end all get the same three document writes. A
             // new one needs all three to match.
-            Item? items88 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("CactusBudlingLoreObj"));
-            if (items88 != null)
+            Item? cactusBudlingLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("CactusBudlingLoreObj"));
+            if (cactusBudlingLore != null)
             {
-                items88.dropSFX = Plugin.loreDocumentsD;
-                items88.grabSFX = Plugin.loreDocumentsG;
-                items88.pocketSFX = Plugin.rustlePocket;
+                cactusBudlingLore.dropSFX = Plugin.loreDocumentsD;
+                cactusBudlingLore.grabSFX = Plugin.loreDocumentsG;
+                cactusBudlingLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items89 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("CutieMonarchLoreObj"));
-            if (items89 != null)
+            Item? cutieMonarchLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("CutieMonarchLoreObj"));
+            if (cutieMonarchLore != null)
             {
-                items89.dropSFX = Plugin.loreDocumentsD;
-                items89.grabSFX = Plugin.loreDocumentsG;
-                items89.pocketSFX = Plugin.rustlePocket;
+                cutieMonarchLore.dropSFX = Plugin.loreDocumentsD;
+                cutieMonarchLore.grabSFX = Plugin.loreDocumentsG;
+                cutieMonarchLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items90 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DriftwoodMenaceLoreObj"));
-            if (items90 != null)
+            Item? driftwoodMenaceLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DriftwoodMenaceLoreObj"));
+            if (driftwoodMenaceLore != null)
             {
-                items90.dropSFX = Plugin.loreDocumentsD;
-                items90.grabSFX = Plugin.loreDocumentsG;
-                items90.pocketSFX = Plugin.rustlePocket;
+                driftwoodMenaceLore.dropSFX = Plugin.loreDocumentsD;
+                driftwoodMenaceLore.grabSFX = Plugin.loreDocumentsG;
+                driftwoodMenaceLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items91 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DuckLoreObj"));
-            if (items91 != null)
+            Item? duckLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("DuckLoreObj"));
+            if (duckLore != null)
             {
-                items91.dropSFX = Plugin.loreDocumentsD;
-                items91.grabSFX = Plugin.loreDocumentsG;
-                items91.pocketSFX = Plugin.rustlePocket;
+                duckLore.dropSFX = Plugin.loreDocumentsD;
+                duckLore.grabSFX = Plugin.loreDocumentsG;
+                duckLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items92 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GuardsmanLoreObj"));
-            if (items92 != null)
+            Item? guardsmanLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("GuardsmanLoreObj"));
+            if (guardsmanLore != null)
             {
-                items92.dropSFX = Plugin.loreDocumentsD;
-                items92.grabSFX = Plugin.loreDocumentsG;
-                items92.pocketSFX = Plugin.rustlePocket;
+                guardsmanLore.dropSFX = Plugin.loreDocumentsD;
+                guardsmanLore.grabSFX = Plugin.loreDocumentsG;
+                guardsmanLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items93 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("IntroLoreObj"));
-            if (items93 != null)
+            Item? introLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("IntroLoreObj"));
+            if (introLore != null)
             {
-                items93.dropSFX = Plugin.loreDocumentsD;
-                items93.grabSFX = Plugin.loreDocumentsG;
-                items93.pocketSFX = Plugin.rustlePocket;
+                introLore.dropSFX = Plugin.loreDocumentsD;
+                introLore.grabSFX = Plugin.loreDocumentsG;
+                introLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items94 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("JanitorLoreObj"));
-            if (items94 != null)
+            Item? janitorLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("JanitorLoreObj"));
+            if (janitorLore != null)
             {
-                items94.dropSFX = Plugin.loreDocumentsD;
-                items94.grabSFX = Plugin.loreDocumentsG;
-                items94.pocketSFX = Plugin.rustlePocket;
+                janitorLore.dropSFX = Plugin.loreDocumentsD;
+                janitorLore.grabSFX = Plugin.loreDocumentsG;
+                janitorLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items95 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MagicianLoreObj"));
-            if (items95 != null)
+            Item? magicianLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MagicianLoreObj"));
+            if (magicianLore != null)
             {
-                items95.dropSFX = Plugin.loreDocumentsD;
-                items95.grabSFX = Plugin.loreDocumentsG;
-                items95.pocketSFX = Plugin.rustlePocket;
+                magicianLore.dropSFX = Plugin.loreDocumentsD;
+                magicianLore.grabSFX = Plugin.loreDocumentsG;
+                magicianLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items96 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ManorLordLoreObj"));
-            if (items96 != null)
+            Item? manorLordLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("ManorLordLoreObj"));
+            if (manorLordLore != null)
             {
-                items96.dropSFX = Plugin.loreDocumentsD;
-                items96.grabSFX = Plugin.loreDocumentsG;
-                items96.pocketSFX = Plugin.rustlePocket;
+                manorLordLore.dropSFX = Plugin.loreDocumentsD;
+                manorLordLore.grabSFX = Plugin.loreDocumentsG;
+                manorLordLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items97 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MistressLoreObj"));
-            if (items97 != null)
+            Item? mistressLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("MistressLoreObj"));
+            if (mistressLore != null)
             {
-                items97.dropSFX = Plugin.loreDocumentsD;
-                items97.grabSFX = Plugin.loreDocumentsG;
-                items97.pocketSFX = Plugin.rustlePocket;
+                mistressLore.dropSFX = Plugin.loreDocumentsD;
+                mistressLore.grabSFX = Plugin.loreDocumentsG;
+                mistressLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items98 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("NancyLoreObj"));
-            if (items98 != null)
+            Item? nancyLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("NancyLoreObj"));
+            if (nancyLore != null)
             {
-                items98.dropSFX = Plugin.loreDocumentsD;
-                items98.grabSFX = Plugin.loreDocumentsG;
-                items98.pocketSFX = Plugin.rustlePocket;
+                nancyLore.dropSFX = Plugin.loreDocumentsD;
+                nancyLore.grabSFX = Plugin.loreDocumentsG;
+                nancyLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items99 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PeaceKeeperLoreObj"));
-            if (items99 != null)
+            Item? peaceKeeperLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("PeaceKeeperLoreObj"));
+            if (peaceKeeperLore != null)
             {
-                items99.dropSFX = Plugin.loreDocumentsD;
-                items99.grabSFX = Plugin.loreDocumentsG;
-                items99.pocketSFX = Plugin.rustlePocket;
+                peaceKeeperLore.dropSFX = Plugin.loreDocumentsD;
+                peaceKeeperLore.grabSFX = Plugin.loreDocumentsG;
+                peaceKeeperLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items100 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RedwoodLoreObj"));
-            if (items100 != null)
+            Item? redwoodLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("RedwoodLoreObj"));
+            if (redwoodLore != null)
             {
-                items100.dropSFX = Plugin.loreDocumentsD;
-                items100.grabSFX = Plugin.loreDocumentsG;
-                items100.pocketSFX = Plugin.rustlePocket;
+                redwoodLore.dropSFX = Plugin.loreDocumentsD;
+                redwoodLore.grabSFX = Plugin.loreDocumentsG;
+                redwoodLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items101 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SnailCatLoreObj"));
-            if (items101 != null)
+            Item? snailCatLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("SnailCatLoreObj"));
+            if (snailCatLore != null)
             {
-                items101.dropSFX = Plugin.loreDocumentsD;
-                items101.grabSFX = Plugin.loreDocumentsG;
-                items101.pocketSFX = Plugin.rustlePocket;
+                snailCatLore.dropSFX = Plugin.loreDocumentsD;
+                snailCatLore.grabSFX = Plugin.loreDocumentsG;
+                snailCatLore.pocketSFX = Plugin.rustlePocket;
             }
-            Item? items102 = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TransporterLoreObj"));
-            if (items102 != null)
+            Item? transporterLore = __instance.allItemsList?.itemsList?.FirstOrDefault(item => item.name.Equals("TransporterLoreObj"));
+            if (transporterLore != null)
             {
-                items102.dropSFX = Plugin.loreDocumentsD;
-                items102.grabSFX = Plugin.loreDocumentsG;
-                items102.pocketSFX = Plugin.rustlePocket;
+                transporterLore.dropSFX = Plugin.loreDocumentsD;
+                transporterLore.grabSFX = Plugin.loreDocumentsG;
+                transporterLore.pocketSFX = Plugin.rustlePocket;
             }
         }
     }
