@@ -59,8 +59,7 @@ namespace VariousSomething
             // clip field may be null when a patch reads it.
             _harmony.PatchAll(typeof(StartOfRoundPatch));
             // The bundle file must sit in the same folder as this plugin's DLL.
-            string location = Assembly.GetExecutingAssembly().Location;
-            string directoryName = Path.GetDirectoryName(location);
+            string directoryName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
             try
             {
